@@ -11,6 +11,7 @@ namespace Sigee.Utilitarios
             dropDownList.DataSource = lista;
             dropDownList.DataTextField = campoTextField;
             dropDownList.DataValueField = campoValueField;
+            dropDownList.AppendDataBoundItems = true;
             dropDownList.DataBind();
             dropDownList.SelectedValue = valor;
         }
