@@ -1,0 +1,7 @@
+namespace Sigee.DataBase.DTO
+{
+    public class ParamDTO
+    {
+        public string NomeParametro { get; set; }
+    }
+}
